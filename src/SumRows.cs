@@ -65,6 +65,7 @@ namespace components
 					// A line with no leading integers writes 0 and adds nothing to the list.
 					printOut.println(add_result);
 				}
+				fileScan.close();
 				Workspace.Store("Contents", list);
 				printOut.close();
 
@@ -74,6 +75,7 @@ namespace components
 			{
 
 				Logger.Info(e);
+				throw;
 
 			}
 

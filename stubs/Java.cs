@@ -114,5 +114,10 @@ namespace java.util
 		{
 			return int.Parse(this.items[this.next++], NumberStyles.AllowLeadingSign, CultureInfo.InvariantCulture);
 		}
+
+		// The lines are read whole when the scanner is made; no file stays open.
+		public void close()
+		{
+		}
 	}
 }

@@ -31,11 +31,10 @@ namespace tests
 		}
 
 		[Fact]
-		public void MissingInputLeavesNoOutputAndStoresNothing()
+		public void MissingInputFailsAndLeavesNoOutput()
 		{
-			Workspace workspace = this.Run("missing.txt");
+			Assert.Throws<java.io.FileNotFoundException>(() => this.Run("missing.txt"));
 			Assert.False(File.Exists(Path.Combine(this.dir, "out.txt")));
-			Assert.Empty(workspace);
 		}
 	}
 }
