@@ -59,8 +59,7 @@ namespace components
 						// The list gets a running sum per integer, not per line: "1 2 3" adds "1",
 						// "3", "6" and writes 6. Sums wrap on int overflow.
 						add_result += scanLine.nextInt();
-						string t = java.lang.String.valueOf(add_result);
-						list.Add(t);
+						list.Add(java.lang.String.valueOf(add_result));
 					}
 					// A line with no leading integers writes 0 and adds nothing to the list.
 					printOut.println(add_result);
